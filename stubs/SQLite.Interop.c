@@ -95,34 +95,21 @@ EXPORT const unsigned char *SIe2cb515ade8c0235(sqlite3_stmt *stmt, int i, int *l
 { const unsigned char *p = sqlite3_column_text(stmt, i); *len = sqlite3_column_bytes(stmt, i); return p; }
 
 /* The plain sqlite3 calls. */
-EXPORT const char *SI32b0162a49ae8729(void) { return sqlite3_libversion(); }
 EXPORT int SI00b5de0dbe05adc8(void) { return sqlite3_libversion_number(); }
-EXPORT const char *SI609efcf96ea8408a(void) { return sqlite3_sourceid(); }
 EXPORT int SIa069da76968b7553(int op, void *a, void *b) { return sqlite3_config(op, a, b); }
-EXPORT int SIf4199c70bfb81a15(sqlite3 *db, int op, void *a, void *b, void *c) { return sqlite3_db_config(db, op, a, b, c); }
-EXPORT int SI07646c0ac405baf1(sqlite3 *db, int on) { return sqlite3_extended_result_codes(db, on); }
 EXPORT int SI8e33e5864c547f3f(sqlite3 *db, int ms) { return sqlite3_busy_timeout(db, ms); }
 EXPORT int SI3d45b939740dff51(sqlite3 *db) { return sqlite3_get_autocommit(db); }
-EXPORT int SI45d842f2d2322061(sqlite3 *db) { return sqlite3_errcode(db); }
-EXPORT int SI03ee1370ff2172fd(sqlite3 *db) { return sqlite3_extended_errcode(db); }
-EXPORT const char *SIdfd4d81e1791b463(int rc) { return sqlite3_errstr(rc); }
-EXPORT int SIf216ef3874529d42(sqlite3 *db) { return sqlite3_changes(db); }
-EXPORT sqlite3_int64 SI3f596ca698b243fc(sqlite3 *db) { return sqlite3_last_insert_rowid(db); }
 EXPORT int SI9c6d7cd7b7d38055(sqlite3_stmt *stmt) { return sqlite3_step(stmt); }
 EXPORT int SIb4089165600bb7f5(sqlite3_stmt *stmt) { return sqlite3_stmt_readonly(stmt); }
 EXPORT int SIf8ee6276be88ce12(sqlite3_stmt *stmt) { return sqlite3_column_count(stmt); }
 EXPORT int SI4983499b64278231(sqlite3_stmt *stmt, int i) { return sqlite3_column_type(stmt, i); }
 EXPORT sqlite3_int64 SIf8364af380546f2d(sqlite3_stmt *stmt, int i) { return sqlite3_column_int64(stmt, i); }
 EXPORT int SIbff6307869d58daf(sqlite3_stmt *stmt, int i) { return sqlite3_column_int(stmt, i); }
-EXPORT double SIa3f7b31190ce0815(sqlite3_stmt *stmt, int i) { return sqlite3_column_double(stmt, i); }
 EXPORT const void *SIbc9b0b73a965892b(sqlite3_stmt *stmt, int i) { return sqlite3_column_blob(stmt, i); }
 EXPORT int SId99ac2a61d035e11(sqlite3_stmt *stmt, int i) { return sqlite3_column_bytes(stmt, i); }
 EXPORT int SI31a566678d8c54ab(sqlite3_stmt *stmt) { return sqlite3_bind_parameter_count(stmt); }
-EXPORT int SIb3f045f05d2d1b0e(sqlite3_stmt *stmt, const char *name) { return sqlite3_bind_parameter_index(stmt, name); }
-EXPORT int SIa618e7f1e95b5c32(sqlite3_stmt *stmt, int i) { return sqlite3_bind_null(stmt, i); }
 EXPORT int SIde347320a2d725fa(sqlite3_stmt *stmt, int i, int v) { return sqlite3_bind_int(stmt, i, v); }
 EXPORT int SI46481015c7f49c68(sqlite3_stmt *stmt, int i, sqlite3_int64 v) { return sqlite3_bind_int64(stmt, i, v); }
-EXPORT int SI5b7374ef2d63d8eb(sqlite3_stmt *stmt, int i, double v) { return sqlite3_bind_double(stmt, i, v); }
 EXPORT int SI2bc16556d60ccfcd(sqlite3_stmt *stmt, int i, const char *v, int n, void (*d)(void *))
 { return sqlite3_bind_text(stmt, i, v, n, d); }
 EXPORT int SId6deafdcc0c75049(sqlite3_stmt *stmt, int i, const void *v, int n, void (*d)(void *))
@@ -133,7 +120,6 @@ EXPORT void *SIea4313bfab0cfe57(sqlite3 *db, void (*cb)(void *), void *arg) { re
 EXPORT void *SIfd52d1389825aac4(sqlite3 *db, int (*cb)(void *), void *arg) { return sqlite3_commit_hook(db, cb, arg); }
 EXPORT void *SI546abd8b90c0f48d(sqlite3 *db, void (*cb)(void *, int, const char *, const char *, sqlite3_int64), void *arg)
 { return sqlite3_update_hook(db, cb, arg); }
-EXPORT void *SI824276b89178ecbe(sqlite3 *db, void (*cb)(void *, const char *), void *arg) { return sqlite3_trace(db, cb, arg); }
 EXPORT int SI2c7820fd77bf7594(sqlite3 *db, int (*cb)(void *, int, const char *, const char *, const char *, const char *), void *arg)
 { return sqlite3_set_authorizer(db, cb, arg); }
 EXPORT void SI4ceb9ee614df7639(sqlite3 *db, int (*cb)(void *, int), void *arg) { sqlite3_busy_handler(db, cb, arg); }
