@@ -72,6 +72,7 @@ EXPORT int SIa1d7e21a548b910c(sqlite3 *db) { return sqlite3_close_v2(db); }
 /* sqlite3_prepare_interop(db, sql, byte count, out stmt, out tail, out byte count of the tail) */
 EXPORT int SIdca7c218fe9393fb(sqlite3 *db, const char *sql, int n, sqlite3_stmt **stmt, const char **tail, int *tail_len)
 {
+    *tail = 0;
     int rc = sqlite3_prepare_v2(db, sql, n, stmt, tail);
     *tail_len = *tail ? n - (int)(*tail - sql) : 0;
     return rc;

@@ -1,6 +1,4 @@
 -- The SQLite store of the model DMBaseModel4SqlLite (DMBaseModel.ssdl): one table an entity set, and the two link tables.
-PRAGMA foreign_keys = OFF;
-
 CREATE TABLE [AuditLog] (
     [LogId] integer PRIMARY KEY AUTOINCREMENT NOT NULL,
     [LogDate] datetime NOT NULL,
