@@ -63,17 +63,11 @@ namespace DMCommon4SqlLite.Tests
             string connectionString = Store.Create();
             using (var db = new DMBaseEntities4SqlLite(connectionString))
             {
-                var user = UserInfo.CreateUserInfo("MC-0001", 0);
-                var type = SystemDocumentType.CreateSystemDocumentType(0, "Word", ".docx", 0);
-                type.Groups = Groups.CreateGroups(0, "Office");
-                var doc = UserDocuments.CreateUserDocuments(0, "report.docx", "/home/alice/report.docx", 2048, Now, Now, 0, 0, "MC-0001", 0);
-                doc.UserInfo = user;
-                doc.SystemDocumentType = type;
+                var doc = NewDocument(db);
                 var folder = UserFolder.CreateUserFolder(0, "Reports", 0, Now, "MC-0001");
-                folder.UserInfo = user;
+                folder.UserInfo = doc.UserInfo;
                 doc.UserFolder.Add(folder);
                 doc.OSFolder.Add(OSFolder.CreateOSFolder(0, "alice", 0, "MC-0001"));
-                db.AddToUserInfo(user);
                 db.SaveChanges();
             }
             using (var db = new DMBaseEntities4SqlLite(connectionString))
