@@ -5,8 +5,8 @@
  * beside the program. It exports only the entry points that the managed System.Data.SQLite.dll calls on
  * this library's paths, under the names in that dll's ImplMap (monodis --implmap): the plain sqlite3 calls
  * are imported under scrambled names (SI + 16 hex digits), each a thin call of the real function here.
- * It also registers, on every open, the two SQL functions that the provider's SQL calls:
- * last_rows_affected() and CHARINDEX(needle, haystack[, start]).
+ * It also registers, on every open, the SQL functions that the provider's SQL calls:
+ * last_rows_affected(), CHARINDEX(needle, haystack[, start]) and Reverse(text).
  */
 #include <sqlite3.h>
 #include <string.h>
@@ -53,6 +53,25 @@ static void charindex(sqlite3_context *ctx, int argc, sqlite3_value **argv)
     sqlite3_result_int(ctx, 0);
 }
 
+/* Reverse(text): the text with its characters (not bytes) in reverse order; NULL for NULL. */
+static void reverse(sqlite3_context *ctx, int argc, sqlite3_value **argv)
+{
+    (void)argc;
+    if (sqlite3_value_type(argv[0]) == SQLITE_NULL) { sqlite3_result_null(ctx); return; }
+    const unsigned char *text = sqlite3_value_text(argv[0]);
+    int len = sqlite3_value_bytes(argv[0]);
+    char *reversed = sqlite3_malloc(len + 1);
+    if (!reversed) { sqlite3_result_error_nomem(ctx); return; }
+    for (int end = len, out = 0; end > 0; ) {
+        int start = end - 1;
+        while (start > 0 && (text[start] & 0xC0) == 0x80) start--;
+        memcpy(reversed + out, text + start, (size_t)(end - start));
+        out += end - start;
+        end = start;
+    }
+    sqlite3_result_text(ctx, reversed, len, sqlite3_free);
+}
+
 /* sqlite3_open_interop(utf8 file name, vfs name, flags, extension functions, out db) */
 EXPORT int SIfcfad09d1b0a60ec(const char *filename, const char *vfs, int flags, int ext_funcs, sqlite3 **db)
 {
@@ -62,6 +81,7 @@ EXPORT int SIfcfad09d1b0a60ec(const char *filename, const char *vfs, int flags, 
         sqlite3_create_function(*db, "last_rows_affected", 0, SQLITE_UTF8, 0, last_rows_affected, 0, 0);
         sqlite3_create_function(*db, "CHARINDEX", 2, SQLITE_UTF8, 0, charindex, 0, 0);
         sqlite3_create_function(*db, "CHARINDEX", 3, SQLITE_UTF8, 0, charindex, 0, 0);
+        sqlite3_create_function(*db, "Reverse", 1, SQLITE_UTF8, 0, reverse, 0, 0);
     }
     return rc;
 }
@@ -106,11 +126,14 @@ EXPORT int SIf8ee6276be88ce12(sqlite3_stmt *stmt) { return sqlite3_column_count(
 EXPORT int SI4983499b64278231(sqlite3_stmt *stmt, int i) { return sqlite3_column_type(stmt, i); }
 EXPORT sqlite3_int64 SIf8364af380546f2d(sqlite3_stmt *stmt, int i) { return sqlite3_column_int64(stmt, i); }
 EXPORT int SIbff6307869d58daf(sqlite3_stmt *stmt, int i) { return sqlite3_column_int(stmt, i); }
+EXPORT double SIa3f7b31190ce0815(sqlite3_stmt *stmt, int i) { return sqlite3_column_double(stmt, i); }
 EXPORT const void *SIbc9b0b73a965892b(sqlite3_stmt *stmt, int i) { return sqlite3_column_blob(stmt, i); }
 EXPORT int SId99ac2a61d035e11(sqlite3_stmt *stmt, int i) { return sqlite3_column_bytes(stmt, i); }
 EXPORT int SI31a566678d8c54ab(sqlite3_stmt *stmt) { return sqlite3_bind_parameter_count(stmt); }
 EXPORT int SIde347320a2d725fa(sqlite3_stmt *stmt, int i, int v) { return sqlite3_bind_int(stmt, i, v); }
 EXPORT int SI46481015c7f49c68(sqlite3_stmt *stmt, int i, sqlite3_int64 v) { return sqlite3_bind_int64(stmt, i, v); }
+EXPORT int SI5b7374ef2d63d8eb(sqlite3_stmt *stmt, int i, double v) { return sqlite3_bind_double(stmt, i, v); }
+EXPORT int SIa618e7f1e95b5c32(sqlite3_stmt *stmt, int i) { return sqlite3_bind_null(stmt, i); }
 EXPORT int SI2bc16556d60ccfcd(sqlite3_stmt *stmt, int i, const char *v, int n, void (*d)(void *))
 { return sqlite3_bind_text(stmt, i, v, n, d); }
 EXPORT int SId6deafdcc0c75049(sqlite3_stmt *stmt, int i, const void *v, int n, void (*d)(void *))

@@ -47,6 +47,8 @@ namespace DMCommon4SqlLite.Tests
                 var user = db.UserInfo.Single(u => u.UserName.StartsWith("al"));
                 Assert.Equal("MC-0001", user.MachineCode);
                 Assert.Equal(1, user.IsPopMailSSL);
+                string anyName = null;
+                Assert.Equal(2, db.UserInfo.Count(u => anyName == null || u.UserName == anyName));
                 user.MailServerPort = "587";
                 db.SaveChanges();
             }
@@ -79,6 +81,9 @@ namespace DMCommon4SqlLite.Tests
                 Assert.Equal("Word", group.SystemDocumentType.Single().TypeName);
                 Assert.Equal("report.docx", group.SystemDocumentType.Single().UserDocuments.Single().DocName);
                 var doc = db.UserDocuments.Single(d => d.DocName.Contains("port"));
+                Assert.Same(doc, db.UserDocuments.Single(d => d.DocName.EndsWith(".docx")));
+                double minSize = 1024;
+                Assert.Equal(2048, db.UserDocuments.Where(d => d.DocSize >= minSize).Average(d => d.DocSize));
                 Assert.Equal("MC-0001", doc.UserInfo.MachineCode);
                 Assert.Equal("Office", doc.SystemDocumentType.Groups.GroupName);
                 Assert.Equal("Reports", doc.UserFolder.Single().FolderName);
